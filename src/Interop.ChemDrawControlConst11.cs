@@ -603,4 +603,293 @@ namespace Interop.ChemDrawControlConst11
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         void Execute();
     }
+    
+    /// <summary>
+    /// Base of the drawing objects. Only the members that the derived interfaces redeclare are
+    /// declared here, with the same DispIds and marshalling.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("A11857FF-3E82-477A-8239-A1B1E2633015")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IChemDrawObject
+    {
+        /// <summary>
+        /// Removes the object from the drawing.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        void Delete();
+
+        /// <summary>
+        /// Returns the object's tag of that name. The name is passed as a BSTR.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        IChemDrawObjectTag GetObjectTag([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name);
+
+        /// <summary>
+        /// Adds a tag of that name to the object, or returns the existing one as the control decides.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        IChemDrawObjectTag MakeObjectTag([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name, [System.Runtime.InteropServices.In()] bool duplicatesAllowed);
+    }
+
+    /// <summary>
+    /// Tag attached to a drawing object, returned by GetObjectTag and MakeObjectTag.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5DC02F70-6F96-42ED-91E6-7F788C1A84B1")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IChemDrawObjectTag
+    {
+    }
+
+    /// <summary>
+    /// Structure-group property. It only redeclares the base object members, in base order.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("970ED10B-5202-4107-99AC-B7C201CAB3FC")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IChemDrawSGProperty : Interop.ChemDrawControlConst11.IChemDrawObject
+    {
+        /// <summary>
+        /// Base slot, kept first.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        new void Delete();
+
+        /// <summary>
+        /// Base slot, kept second.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        new IChemDrawObjectTag GetObjectTag([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name);
+
+        /// <summary>
+        /// Base slot, kept third.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        new IChemDrawObjectTag MakeObjectTag([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name, [System.Runtime.InteropServices.In()] bool duplicatesAllowed);
+    }
+
+    /// <summary>
+    /// Structure-group component, an item of SGComponents.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("121825FB-9A23-47AA-9692-C62E79F89E8A")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface SGComponent
+    {
+    }
+
+    /// <summary>
+    /// Control point of a spline, read by GetPoint and written by SetPoint.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("AD29FF92-5268-4DFB-8DEB-A50D9620B4BD")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface Point
+    {
+    }
+
+    /// <summary>
+    /// Text style, an item of Styles.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("072C633E-754F-41C8-B8E2-A2A2C2DA37B0")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface Style
+    {
+    }
+
+    /// <summary>
+    /// Spot in a TLC lane, made by AddSpot.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C44349ED-4CF1-4BAB-8456-C287C0252DA5")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface TLCSpot
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of SGComponentsClass over its default interface IChemDrawSGComponents.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("BE1EA86E-C241-43B1-892B-F5771CA47928")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SGComponentsClass))]
+    public interface SGComponents : Interop.ChemDrawControlConst11.IChemDrawSGComponents
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of SGPropertiesClass over its default interface IChemDrawSGProperties.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("2214F33B-47B7-4CD8-AC4D-0906F3719D70")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SGPropertiesClass))]
+    public interface SGProperties : Interop.ChemDrawControlConst11.IChemDrawSGProperties
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of SGPropertyClass over its default interface IChemDrawSGProperty.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("970ED10B-5202-4107-99AC-B7C201CAB3FC")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SGPropertyClass))]
+    public interface SGProperty : Interop.ChemDrawControlConst11.IChemDrawSGProperty
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of SettingsClass over its default interface IChemDrawSettings.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6AFCFA13-5595-49A9-8661-8013BF5FC1B7")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SettingsClass))]
+    public interface Settings : Interop.ChemDrawControlConst11.IChemDrawSettings
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of SplineClass over its default interface IChemDrawSpline.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("380714EE-CEC4-43C7-9D98-0CA296E19AD3")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SplineClass))]
+    public interface Spline : Interop.ChemDrawControlConst11.IChemDrawSpline
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of SplinesClass over its default interface IChemDrawSplines.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("272423F1-2909-4340-8870-7062530ADD05")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SplinesClass))]
+    public interface Splines : Interop.ChemDrawControlConst11.IChemDrawSplines
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of StoichiometryGridClass over its default interface IChemDrawStoichiometryGrid.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("AE1B4CE5-BCBE-4F51-850E-F564C67DE840")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(StoichiometryGridClass))]
+    public interface StoichiometryGrid : Interop.ChemDrawControlConst11.IChemDrawStoichiometryGrid
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of StoichiometryGridsClass over its default interface IChemDrawStoichiometryGrids.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("27109627-9196-4F73-8D89-15FC8B9C9592")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(StoichiometryGridsClass))]
+    public interface StoichiometryGrids : Interop.ChemDrawControlConst11.IChemDrawStoichiometryGrids
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of StylesClass over its default interface IChemDrawTextStyles.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("B27DB485-6C90-45D2-82C1-6D2F55D73654")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(StylesClass))]
+    public interface Styles : Interop.ChemDrawControlConst11.IChemDrawTextStyles
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of SymbolClass over its default interface IChemDrawSymbol.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0C9366BF-36BB-4303-86FA-866657FF891D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SymbolClass))]
+    public interface Symbol : Interop.ChemDrawControlConst11.IChemDrawSymbol
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of SymbolsClass over its default interface IChemDrawSymbols.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D44C587D-2434-46B8-8B76-C309A2632456")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SymbolsClass))]
+    public interface Symbols : Interop.ChemDrawControlConst11.IChemDrawSymbols
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of TLCLaneClass over its default interface IChemDrawTLCLane.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9EEAA3CF-C409-4B36-86B6-28FE7BACD504")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(TLCLaneClass))]
+    public interface TLCLane : Interop.ChemDrawControlConst11.IChemDrawTLCLane
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of TLCLanesClass over its default interface IChemDrawTLCLanes.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("BEDEA86E-C241-43B1-892B-F5771CA47928")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(TLCLanesClass))]
+    public interface TLCLanes : Interop.ChemDrawControlConst11.IChemDrawTLCLanes
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of TLCPlateClass over its default interface IChemDrawTLCPlate.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("AEBB4CE5-BCBE-4F51-850E-F564C67DE840")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(TLCPlateClass))]
+    public interface TLCPlate : Interop.ChemDrawControlConst11.IChemDrawTLCPlate
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of TLCPlatesClass over its default interface IChemDrawTLCPlates.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("27609627-9196-4F73-8D89-15FC8B9C9592")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(TLCPlatesClass))]
+    public interface TLCPlates : Interop.ChemDrawControlConst11.IChemDrawTLCPlates
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of TLCSpotsClass over its default interface IChemDrawTLCSpots.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("2224F33B-47B7-4CD8-AC4D-0906F3719D70")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(TLCSpotsClass))]
+    public interface TLCSpots : Interop.ChemDrawControlConst11.IChemDrawTLCSpots
+    {
+    }
+
+    /// <summary>
+    /// Type that the control hands out for IChemDrawTable. No class wraps it, so it names no
+    /// coclass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C6812BB8-208C-4B0E-8393-EFE017B66A8E")]
+    public interface Table : Interop.ChemDrawControlConst11.IChemDrawTable
+    {
+    }
+
+    /// <summary>
+    /// Type that the control hands out for IChemDrawText. No class wraps it, so it names no
+    /// coclass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("FD6C48D5-3BF1-453B-A0F5-F0F1D236F850")]
+    public interface Caption : Interop.ChemDrawControlConst11.IChemDrawText
+    {
+    }
 }
