@@ -44,6 +44,24 @@ namespace Interop.ChemDrawControlConst11.Tests
             string.Join(", ", method.GetParameters().Select(p => p.ParameterType).Append(method.ReturnType)) + " | " +
             string.Join("; ", Rows(method).Select(p => $"{p.SequenceNumber} {p.Attributes} {Convert.ToHexString(Metadata.GetBlobBytes(p.GetMarshallingDescriptor()))}"));
 
+        /// <summary>
+        /// Each member of the interface maps to a class member that crosses the same way and has the
+        /// interface's DispId; a class member without one passes unless DispIds are required.
+        /// </summary>
+        private static void AssertMapsLike(Type type, Type contract, bool dispIdsRequired)
+        {
+            var map = type.GetInterfaceMap(contract);
+            for (var i = 0; i < map.InterfaceMethods.Length; i++)
+            {
+                var given = DispId(map.TargetMethods[i]);
+                if (given != null || dispIdsRequired)
+                {
+                    Assert.Equal(DispId(map.InterfaceMethods[i]), given);
+                }
+                Assert.Equal(Marshalling(map.InterfaceMethods[i]), Marshalling(map.TargetMethods[i]));
+            }
+        }
+
         private static MethodInfo Slot(Type type, string name) => Slots(type).Single(m => m.Name == name);
 
         [Fact]
@@ -63,12 +81,7 @@ namespace Interop.ChemDrawControlConst11.Tests
                 Assert.Equal(0, DispId(slots[1]));
                 foreach (var type in Classes.Where(collection.IsAssignableFrom))
                 {
-                    var map = type.GetInterfaceMap(collection);
-                    for (var i = 0; i < map.InterfaceMethods.Length; i++)
-                    {
-                        Assert.Equal(DispId(map.InterfaceMethods[i]), DispId(map.TargetMethods[i]));
-                        Assert.Equal(Marshalling(map.InterfaceMethods[i]), Marshalling(map.TargetMethods[i]));
-                    }
+                    AssertMapsLike(type, collection, dispIdsRequired: true);
                 }
             }
         }
@@ -154,16 +167,7 @@ namespace Interop.ChemDrawControlConst11.Tests
             {
                 foreach (var contract in type.GetInterfaces().Where(i => i.Assembly == type.Assembly))
                 {
-                    var map = type.GetInterfaceMap(contract);
-                    for (var i = 0; i < map.InterfaceMethods.Length; i++)
-                    {
-                        var given = DispId(map.TargetMethods[i]);
-                        if (given != null)
-                        {
-                            Assert.Equal(DispId(map.InterfaceMethods[i]), given);
-                        }
-                        Assert.Equal(Marshalling(map.InterfaceMethods[i]), Marshalling(map.TargetMethods[i]));
-                    }
+                    AssertMapsLike(type, contract, dispIdsRequired: false);
                 }
             }
         }
