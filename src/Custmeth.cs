@@ -20,7 +20,7 @@ namespace Interop.ChemDrawControlConst11
         /// its assembly identity breaks enumeration at run time, not at compile time.
         /// </summary>
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(1), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>
         /// DispId 0 makes Item the default member, together with DefaultMember on the class.
@@ -39,7 +39,7 @@ namespace Interop.ChemDrawControlConst11
     public class SGPropertiesClass : IChemDrawSGProperties, SGProperties, IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(1), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
@@ -67,7 +67,7 @@ namespace Interop.ChemDrawControlConst11
     /// <summary>
     /// Settings wrapper. It exposes only ApplySettings beyond its interfaces.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), TypeLibType(9), ComImport, Guid("945773C7-AFFA-4863-B0A7-80820FB9A4F4")]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FPreDeclId), ComImport, Guid("945773C7-AFFA-4863-B0A7-80820FB9A4F4")]
     public class SettingsClass : IChemDrawSettings, Settings
     {
         /// <summary>
@@ -125,7 +125,7 @@ namespace Interop.ChemDrawControlConst11
     public class SplinesClass : IChemDrawSplines, Splines, IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(1), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
@@ -160,7 +160,7 @@ namespace Interop.ChemDrawControlConst11
     public class StoichiometryGridsClass : IChemDrawStoichiometryGrids, StoichiometryGrids, IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DispId(-4), TypeLibFunc(1)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
@@ -174,7 +174,7 @@ namespace Interop.ChemDrawControlConst11
     public class StylesClass : IChemDrawTextStyles, Styles, IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DispId(-4), TypeLibFunc(1)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
@@ -209,7 +209,7 @@ namespace Interop.ChemDrawControlConst11
     public class SymbolsClass : IChemDrawSymbols, Symbols, IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DispId(-4), TypeLibFunc(1)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
@@ -237,7 +237,7 @@ namespace Interop.ChemDrawControlConst11
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("A4B1D119-B49D-4884-AF0F-D3B50672555F"), DefaultMember("Item")]
     public class TLCLanesClass : IChemDrawTLCLanes, TLCLanes, IEnumerable
     {
-        [TypeLibFunc(1), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -278,7 +278,7 @@ namespace Interop.ChemDrawControlConst11
     [Guid("034C23A9-1A3D-42CA-BBD5-BD2EA4C22D47"), ComImport, ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]
     public class TLCPlatesClass : IChemDrawTLCPlates, TLCPlates, IEnumerable
     {
-        [DispId(-4), TypeLibFunc(1)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -293,7 +293,7 @@ namespace Interop.ChemDrawControlConst11
     public class TLCSpotsClass : IChemDrawTLCSpots, TLCSpots, IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DispId(-4), TypeLibFunc(1)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
