@@ -38,7 +38,7 @@ IChemOfficeMenuBars menuBars = control.MenuBars;
 static string Show(object item) => item is IEnumerable items ? $"[{string.Join(", ", items.Cast<object>().Select(Show))}]" : $"{item}";
 static void Walk(string name, IEnumerable items, object first) => Console.WriteLine($"{name}: {Show(items)}, Item(1) = {Show(first)}");
 
-// 1. Walk and index the collections.
+// Walk and index the collections.
 Walk("SGComponents", components, components.Item(1));
 Walk("SGProperties", properties, properties.Item(1));
 Walk("Splines", splines, splines.Item(1));
@@ -58,7 +58,7 @@ catch (COMException e)
     Console.WriteLine($"Splines.Item(3) is out of range: 0x{e.ErrorCode:X8}");
 }
 
-// 2. Tag each kind of drawing object, then delete two of them.
+// Tag each kind of drawing object, then delete two of them.
 IChemDrawObject[] drawn = { properties.Item(1), splines.Item(1), grids.Item(1), symbols.Item(1), plates.Item(1), tables.Item(1), texts.Item(1) };
 foreach (var item in drawn)
 {
@@ -70,17 +70,17 @@ splines.Item(2).Delete();
 symbols.Item(2).Delete();
 Console.WriteLine($"after Delete: Splines {Show(splines)}, Symbols {Show(symbols)}");
 
-// 3. Apply a setting.
+// Apply a setting.
 settings.ApplySettings("BondLength", 14.4);
 Console.WriteLine($"setting BondLength kept: {control.Settings.Values["BondLength"]}");
 
-// 4. Read and move a spline's point.
+// Read and move a spline's point.
 Spline curve = splines.Item(1);
 Console.WriteLine($"curve point 2 before SetPoint: {curve.GetPoint(2)}");
 curve.SetPoint(2, new PointItem(1.5, 2.5));
 Console.WriteLine($"curve point 2 after SetPoint: {curve.GetPoint(2)}");
 
-// 5. Build a TLC plate: two lanes, two spots in the first.
+// Build a TLC plate: two lanes, two spots in the first.
 TLCPlate plate = plates.Item(1);
 TLCLane lane = null;
 plate.AddLane(ref lane);
@@ -94,7 +94,7 @@ TLCSpots spots = ((LaneItem)lanes.Item(1)).Spots;
 Walk("TLCLanes", lanes, lanes.Item(1));
 Walk("TLCSpots", spots, spots.Item(1));
 
-// 6. Edit a table of 2 rows and 3 columns.
+// Edit a table of 2 rows and 3 columns.
 Table table = tables.Item(1);
 table.AddRow(3);
 table.AddRow(1);
@@ -105,7 +105,7 @@ table.DeleteColumn(1);
 var size = (TableObject)table;
 Console.WriteLine($"table after AddRow x2, AddColumn, DeleteRow, DeleteColumn x2: {size.Rows} rows, {size.Columns} columns");
 
-// 7. Run a menu command.
+// Run a menu command.
 foreach (IChemOfficeMenuItem command in (IEnumerable)menuBars.Item(1))
 {
     command.Execute();
